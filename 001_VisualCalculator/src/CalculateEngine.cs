@@ -56,9 +56,7 @@ namespace VisualCalculator
             MathOperator = MATHOPERATOR.Add;
             nIsNegative = 0;
 
-            // A byte index limits the expression to 255 tokens; with more, i wraps to zero and the
-            // loop never ends.
-            for (byte i = 0; i < strSperate.Length; i++)
+            for (int i = 0; i < strSperate.Length; i++)
             {
 
                 isFunction = false;
@@ -319,7 +317,7 @@ namespace VisualCalculator
 
         private double CotFunction(string strCot)
         {
-            return 0;
+            return Convert.ToDouble((1 / Math.Tan(Convert.ToDouble(strCot.Substring(3)))).ToString("F"));
         }
 
         private double PowFunction(string strPow)
