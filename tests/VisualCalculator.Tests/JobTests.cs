@@ -343,13 +343,13 @@ namespace VisualCalculator.Tests
             {
                 using (Calculator C = new Calculator())
                 {
-                    foreach (string[] Page in new[] { new[] { "menuHelp_Contents", "main.html", "" }, new[] { "menuHelp_KeyboardShortCuts", "keyshortcut.html", " Keyboard Shortcuts" } })
+                    foreach (string[] Page in new[] { new[] { "menuHelp_Contents", "main.html", "", "Build an expression in the number box" }, new[] { "menuHelp_KeyboardShortCuts", "keyshortcut.html", " Keyboard Shortcuts", "Shift+F1" } })
                     {
                         C.Menu(Page[0]);
                         Form Help = Calculator.Window("FormHelp");
+                        Assert.Equal("Visual Calculator" + Page[2], Help.Text);
                         string File = Path.Combine(Path.Combine(Application.StartupPath, "Help"), Page[1]);
-                        Assert.Equal(Application.ProductName + Page[2], Help.Text);
-                        Assert.Contains(System.IO.File.Exists(File) ? "Visual Calculator" : File, Calculator.AllText(Help));
+                        Assert.Contains(System.IO.File.Exists(File) ? Page[3] : File, Calculator.AllText(Help));
                         Help.Close();
                     }
                 }
@@ -365,8 +365,7 @@ namespace VisualCalculator.Tests
                 {
                     string Text = null;
                     Calculator.Modal(() => C.Menu("menuHelp_About"), Dialog => Text = Calculator.AllText(Dialog));
-                    Assert.Contains(Application.ProductName, Text);
-                    Assert.Contains(Application.ProductVersion, Text);
+                    Assert.Contains("Visual Calculator\r\nVersion 1.0.0", Text);
                     Assert.Contains("2009-2010", Text);
                     Assert.Contains("Free", Text);
                     Assert.Contains("CalculateEngine, Version 1.0.0.0", Text);
