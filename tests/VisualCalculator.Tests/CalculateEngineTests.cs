@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading.Tasks;
+using System.Threading;
 using Xunit;
 
 namespace VisualCalculator.Tests
@@ -63,9 +63,11 @@ namespace VisualCalculator.Tests
         public void MoreThan255TokensAreCalculated()
         {
             string Text = string.Join(" + ", Enumerable.Repeat("1", 200));
-            Task<string> Run = Task.Run(() => Calculate(Text));
-            Assert.True(Run.Wait(10000), "Calculate did not return");
-            Assert.Equal("200", Run.Result);
+            string Result = null;
+            Thread Run = new Thread(() => Result = Calculate(Text)) { IsBackground = true };
+            Run.Start();
+            Assert.True(Run.Join(10000), "Calculate did not return");
+            Assert.Equal("200", Result);
         }
     }
 }
