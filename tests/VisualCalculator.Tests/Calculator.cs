@@ -52,6 +52,15 @@ namespace VisualCalculator.Tests
             if (Failure != null) Failure.Throw();
         }
 
+        /// <summary>Runs the job on the UI thread with a calculator started from default settings.</summary>
+        public static void Run(Action<Calculator> Job)
+        {
+            Run(() =>
+            {
+                using (Calculator C = new Calculator()) Job(C);
+            });
+        }
+
         public readonly FormVisualCalculator Form;
 
         /// <summary>Starts the calculator; a restart keeps the saved settings, else they are reset.</summary>
@@ -93,7 +102,12 @@ namespace VisualCalculator.Tests
 
         public void Menu(string Name)
         {
-            MenuItem(Get<MenuStrip>("MainMenu").Items, Name).PerformClick();
+            MenuItem(Name).PerformClick();
+        }
+
+        ToolStripItem MenuItem(string Name)
+        {
+            return MenuItem(Get<MenuStrip>("MainMenu").Items, Name);
         }
 
         static ToolStripItem MenuItem(ToolStripItemCollection Items, string Name)
@@ -109,7 +123,7 @@ namespace VisualCalculator.Tests
         /// <summary>Types into the text field in the menu bar and presses Enter.</summary>
         public void Type(string Text)
         {
-            ToolStripTextBox Field = (ToolStripTextBox)MenuItem(Get<MenuStrip>("MainMenu").Items, "NumberTextBox");
+            ToolStripTextBox Field = (ToolStripTextBox)MenuItem("NumberTextBox");
             Field.Text = Text;
             Raise(Field.TextBox, "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
