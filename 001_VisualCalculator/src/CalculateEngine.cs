@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Reflection;
 
 namespace VisualCalculator
@@ -43,7 +44,7 @@ namespace VisualCalculator
         public string Calculate(string strMathematics)
         {
             char[] cTrim = { ' ' };
-            string[] strSperate = strMathematics.Split(cTrim);
+            string[] strSperate = strMathematics.Split(cTrim, StringSplitOptions.RemoveEmptyEntries);
 
             double dTotal, dCurrent;
             int nIsNegative;
@@ -95,15 +96,14 @@ namespace VisualCalculator
                 }
 
                 // Index 1 skips a leading '-' so "-L5" dispatches on 'L'; the "-" operator token
-                // itself has length 1, so it stays at index 0 and matches no case. An empty token,
-                // from two adjacent spaces, throws IndexOutOfRangeException here.
+                // itself has length 1, so it stays at index 0 and matches no case. Empty tokens,
+                // from adjacent or trailing spaces, were dropped by the split.
                 switch (strSperate[i][nIsNegative])
                 {
                     case 'A':
-                        // Unlike the other functions, the whole token is passed, so for "-A..."
-                        // Substring(3) starts one character late and the sign is not applied
-                        // afterwards.
-                        dCurrent = AbsFunction(strSperate[i]);
+                        dCurrent = AbsFunction(strSperate[i].Substring(nIsNegative));
+                        if (nIsNegative == 1)
+                            dCurrent = -dCurrent;
                         isFunction = true;
 
                         break;
@@ -210,7 +210,7 @@ namespace VisualCalculator
 
                 if (!isFunction && !isMath)
                 {
-                    dCurrent = Convert.ToDouble(strSperate[i]);
+                    dCurrent = Convert.ToDouble(strSperate[i], CultureInfo.InvariantCulture);
                 }
 
                 // Operators only record the pending operation; the value is applied to the running
@@ -231,7 +231,7 @@ namespace VisualCalculator
                             break;
                         case MATHOPERATOR.Divide:
                             // Double division by zero yields Infinity or NaN instead of throwing,
-                            // which the checks after the loop catch for the infinite case.
+                            // which the checks after the loop catch.
                             dTotal = dTotal / dCurrent;
                             break;
                         case MATHOPERATOR.Mod:
@@ -241,21 +241,20 @@ namespace VisualCalculator
                 }
             }
 
-            // The comparison relies on the current culture printing infinity as "Infinity"; NaN
-            // passes through and is returned as text.
-            if (dTotal.ToString() == "Infinity")
+            // Zero divided by zero gives NaN, which is refused like an infinite result.
+            if (double.IsPositiveInfinity(dTotal) || double.IsNaN(dTotal))
             {
                 OnError("Infinity Number");
                 return "";
             }
-            if (dTotal.ToString() == "-Infinity")
+            if (double.IsNegativeInfinity(dTotal))
             {
                 OnError("Infinity Number");
                 return "";
             }
 
             string _str;
-            _str = dTotal.ToString();
+            _str = dTotal.ToString(CultureInfo.InvariantCulture);
             // A '+' in the string only appears in exponent notation such as "1E+20", so very large
             // results are reported as errors too and an empty string is returned.
             for (byte i = 0; i < _str.Length; i++)
@@ -267,7 +266,7 @@ namespace VisualCalculator
                 }
             }
 
-            return dTotal.ToString();
+            return dTotal.ToString(CultureInfo.InvariantCulture);
         }
 
 
@@ -275,14 +274,14 @@ namespace VisualCalculator
 
         private double AbsFunction(string strAbs)
         {
-            return Math.Abs(Convert.ToDouble(strAbs.Substring(3)));
+            return Math.Abs(Convert.ToDouble(strAbs.Substring(3), CultureInfo.InvariantCulture));
         }
 
         private double LogFunction(string strLog)
         {
             // Rounding through ToString("F") keeps two decimals in the current culture, e.g.
             // Log(10) = 2.302585... becomes 2.3; the same applies to Exp, Sin, Cos and Tan.
-            return Convert.ToDouble(Math.Log(Convert.ToDouble(strLog.Substring(3))).ToString("F"));
+            return Convert.ToDouble(Math.Log(Convert.ToDouble(strLog.Substring(3), CultureInfo.InvariantCulture)).ToString("F"));
 
         }
 
@@ -290,34 +289,34 @@ namespace VisualCalculator
         {
             // Skips four characters, matching the four-letter "Sqrt" prefix, where the other
             // functions skip three.
-            return Math.Sqrt(Convert.ToDouble(strSqrt.Substring(4)));
+            return Math.Sqrt(Convert.ToDouble(strSqrt.Substring(4), CultureInfo.InvariantCulture));
         }
 
         private double ExpFunction(string strExp)
         {
-            return Convert.ToDouble(Math.Exp(Convert.ToDouble(strExp.Substring(3))).ToString("F"));
+            return Convert.ToDouble(Math.Exp(Convert.ToDouble(strExp.Substring(3), CultureInfo.InvariantCulture)).ToString("F"));
 
         }
 
         private double SinFunction(string strSin)
         {
             // The argument is in radians, as Math.Sin expects.
-            return Convert.ToDouble(Math.Sin(Convert.ToDouble(strSin.Substring(3))).ToString("F"));
+            return Convert.ToDouble(Math.Sin(Convert.ToDouble(strSin.Substring(3), CultureInfo.InvariantCulture)).ToString("F"));
         }
 
         private double CosFunction(string strCos)
         {
-            return Convert.ToDouble(Math.Cos(Convert.ToDouble(strCos.Substring(3))).ToString("F"));
+            return Convert.ToDouble(Math.Cos(Convert.ToDouble(strCos.Substring(3), CultureInfo.InvariantCulture)).ToString("F"));
         }
 
         private double TanFuncton(string strTan)
         {
-            return Convert.ToDouble(Math.Tan(Convert.ToDouble(strTan.Substring(3))).ToString("F"));
+            return Convert.ToDouble(Math.Tan(Convert.ToDouble(strTan.Substring(3), CultureInfo.InvariantCulture)).ToString("F"));
         }
 
         private double CotFunction(string strCot)
         {
-            return Convert.ToDouble((1 / Math.Tan(Convert.ToDouble(strCot.Substring(3)))).ToString("F"));
+            return Convert.ToDouble((1 / Math.Tan(Convert.ToDouble(strCot.Substring(3), CultureInfo.InvariantCulture))).ToString("F"));
         }
 
         private double PowFunction(string strPow)
@@ -352,10 +351,13 @@ namespace VisualCalculator
 
         /// <summary>
         /// Recursion on a double: non-integers step down by one until at or below 1, e.g. 3.5 gives
-        /// 3.5 * 2.5 * 1.5 = 13.125. Results overflow to Infinity above about 170.
+        /// 3.5 * 2.5 * 1.5 = 13.125. Results overflow to Infinity above about 170, so above 171
+        /// Infinity is returned at once instead of recursing once per unit.
         /// </summary>
         private double Factorial(double F)
         {
+            if (F > 171)
+                return double.PositiveInfinity;
             if (F <= 1)
                 return 1;
             else

@@ -10,6 +10,9 @@ namespace VisualCalculator
 
 		private TextBox NumberBox;
 
+		// The box's text when MathematicParsing began, which a rollback cuts back to.
+		private String ParsingText;
+
 		public NumberBoxEngine(TextBox NumberBox)
         {
 			this.NumberBox = NumberBox;
@@ -601,7 +604,7 @@ namespace VisualCalculator
 		void RemoveParsedString(Int32 TextLength)
         {
 			if (NumberBox.TextLength > TextLength)
-				NumberBox.Text = NumberBox.Text.Remove(TextLength);
+				NumberBox.Text = ParsingText.Substring(0, TextLength);
 
 			if (NumberBox.TextLength > 0 && NumberBox.Text[NumberBox.TextLength - 1] == ' ')
 				Insert0();
@@ -631,6 +634,7 @@ namespace VisualCalculator
 
 			//Parsing TextLength
 			Int32 intParsing;
+			ParsingText = NumberBox.Text;
 			// intParsing is the length to cut back to on failure. A box holding only "0" counts as
 			// empty, so a failure restores it to "0" through RemoveParsedString.
 			if (NumberBox.Text != "0")
@@ -659,7 +663,7 @@ namespace VisualCalculator
 						// rejected.
 						if ((intMathematic + 1) < strParsing.Length && strParsing[intMathematic + 1] == 'I')
 						{
-							if (Const("PI")) { RemoveParsedString(intParsing); return true; }
+							if (Const("PI") || (intMathematic == 1 && strParsing[0] == '-' && Sign())) { RemoveParsedString(intParsing); return true; }
 							intMathematic++;
 							break;
 						}
@@ -673,13 +677,13 @@ namespace VisualCalculator
 						// read past the end.
 						if (intMathematic + 3 < strParsing.Length && strParsing[intMathematic + 1] == 'Q' && strParsing[intMathematic + 2] == 'R' && strParsing[intMathematic + 3] == 'T')
 						{
-							if (ExtendedMathematics("Sqrt")) { RemoveParsedString(intParsing); return true; }
+							if (ExtendedMathematics("Sqrt") || (intMathematic == 1 && strParsing[0] == '-' && Sign())) { RemoveParsedString(intParsing); return true; }
 							intMathematic += 3;
 							break;
 						}
 						if (intMathematic + 2 < strParsing.Length && strParsing[intMathematic + 1] == 'I' && strParsing[intMathematic + 2] == 'N')
 						{
-							if (ExtendedMathematics("Sin")) { RemoveParsedString(intParsing); return true; }
+							if (ExtendedMathematics("Sin") || (intMathematic == 1 && strParsing[0] == '-' && Sign())) { RemoveParsedString(intParsing); return true; }
 							intMathematic += 2;
 							break;
 						}
@@ -688,7 +692,7 @@ namespace VisualCalculator
 					case 'T':
 						if (intMathematic + 2 < strParsing.Length && strParsing[intMathematic + 1] == 'A' && strParsing[intMathematic + 2] == 'N')
 						{
-							if (ExtendedMathematics("Tan")) { RemoveParsedString(intParsing); return true; }
+							if (ExtendedMathematics("Tan") || (intMathematic == 1 && strParsing[0] == '-' && Sign())) { RemoveParsedString(intParsing); return true; }
 							intMathematic += 2;
 							break;
 						}
@@ -697,7 +701,7 @@ namespace VisualCalculator
 					case 'A':
 						if (intMathematic + 2 < strParsing.Length && strParsing[intMathematic + 1] == 'B' && strParsing[intMathematic + 2] == 'S')
 						{
-							if (ExtendedMathematics("Abs")) { RemoveParsedString(intParsing); return true; }
+							if (ExtendedMathematics("Abs") || (intMathematic == 1 && strParsing[0] == '-' && Sign())) { RemoveParsedString(intParsing); return true; }
 							intMathematic += 2;
 							break;
 						}
@@ -706,7 +710,7 @@ namespace VisualCalculator
 					case 'L':
 						if (intMathematic + 2 < strParsing.Length && strParsing[intMathematic + 1] == 'O' && strParsing[intMathematic + 2] == 'G')
 						{
-							if (ExtendedMathematics("Log")) { RemoveParsedString(intParsing); return true; }
+							if (ExtendedMathematics("Log") || (intMathematic == 1 && strParsing[0] == '-' && Sign())) { RemoveParsedString(intParsing); return true; }
 							intMathematic += 2;
 							break;
 						}
@@ -715,7 +719,7 @@ namespace VisualCalculator
 					case 'E':
 						if (intMathematic + 2 < strParsing.Length && strParsing[intMathematic + 1] == 'X' && strParsing[intMathematic + 2] == 'P')
 						{
-							if (ExtendedMathematics("Exp")) { RemoveParsedString(intParsing); return true; }
+							if (ExtendedMathematics("Exp") || (intMathematic == 1 && strParsing[0] == '-' && Sign())) { RemoveParsedString(intParsing); return true; }
 							intMathematic += 2;
 							break;
 						}
@@ -724,13 +728,13 @@ namespace VisualCalculator
 					case 'C':
 						if (intMathematic + 2 < strParsing.Length && strParsing[intMathematic + 1] == 'O' && strParsing[intMathematic + 2] == 'S')
 						{
-							if (ExtendedMathematics("Cos")) { RemoveParsedString(intParsing); return true; }
+							if (ExtendedMathematics("Cos") || (intMathematic == 1 && strParsing[0] == '-' && Sign())) { RemoveParsedString(intParsing); return true; }
 							intMathematic += 2;
 							break;
 						}
 						if (intMathematic + 2 < strParsing.Length && strParsing[intMathematic + 1] == 'O' && strParsing[intMathematic + 2] == 'T')
 						{
-							if (ExtendedMathematics("Cot")) { RemoveParsedString(intParsing); return true; }
+							if (ExtendedMathematics("Cot") || (intMathematic == 1 && strParsing[0] == '-' && Sign())) { RemoveParsedString(intParsing); return true; }
 							intMathematic += 2;
 							break;
 						}
@@ -838,8 +842,8 @@ namespace VisualCalculator
 
 						// A leading minus before a digit, constant or function is kept as a sign,
 						// not an operator, when the box is "0" or ends in the " 0" placeholder.
-						// The break skips it here, and the digit case at index 1 applies it
-						// afterwards through Sign.
+						// The break skips it here, and the digit, constant or function case at
+						// index 1 applies it afterwards through Sign.
 						if ((NumberBox.Text == "0" && intMathematic < strParsing.Length - 1 && intMathematic == 0 &&
 							(strParsing[intMathematic + 1] == '0' || strParsing[intMathematic + 1] == '1' || strParsing[intMathematic + 1] == '2' ||
 							strParsing[intMathematic + 1] == '3' || strParsing[intMathematic + 1] == '4' || strParsing[intMathematic + 1] == '5' ||
@@ -1101,7 +1105,7 @@ namespace VisualCalculator
 					return 0;
 
 			//Return Value
-			return Double.Parse(NumberBox.Text);
+			return Double.Parse(NumberBox.Text, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		//Move cursor position of End

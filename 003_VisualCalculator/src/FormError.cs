@@ -80,6 +80,8 @@ namespace VisualCalculator
             // Set before base.Show: Load and Deactivate cast it, so owner must be a Form.
             O=owner;
             LabelError.Text=strError;
+            // Load runs only at the first Show, so the popup is placed beside the owner each time.
+            FormError_Load(this, EventArgs.Empty);
             base.Show(owner);
         }
         public void SetTextError(string strError)

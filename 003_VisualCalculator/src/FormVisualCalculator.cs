@@ -132,7 +132,7 @@ namespace VisualCalculator
 
 			SFD.Filter = "Text File (*.txt)|*.txt";
 			SFD.AddExtension = true;
-			SFD.DefaultExt = "*.txt";
+			SFD.DefaultExt = "txt";
 			SFD.InitialDirectory = Environment.GetFolderPath( Environment.SpecialFolder.DesktopDirectory );
 
 			// Any result other than Cancel goes on to write the file.
@@ -898,14 +898,14 @@ namespace VisualCalculator
 			{
 				// Checks the combined length before inserting: for example, 1015 characters plus
 				// "123456" (6) gives 1021, which is over 1020, so nothing is inserted.
-				if ( this.NumberBox.TextLength + this.Memory.ToString().Length > TextLimit )
+				if ( this.NumberBox.TextLength + this.Memory.ToString( System.Globalization.CultureInfo.InvariantCulture ).Length > TextLimit )
 				{
 					return;
 				}
 
 				//Parse Mathematic Expressions
 
-				if ( this.NEngine.MathematicParsing( this.Memory.ToString() ) )
+				if ( this.NEngine.MathematicParsing( this.Memory.ToString( System.Globalization.CultureInfo.InvariantCulture ) ) )
 				{
 					if ( Settings.Default.ErrorDialog )
 					{
@@ -947,11 +947,11 @@ namespace VisualCalculator
 
 			if ( inputnumber != 0 )
 			{
-				// The sum can come out as zero, for example 5 followed by M+ of -5. The label
-				// still shows MEMORY, but MR then treats the memory as empty.
+				// The sum can come out as zero, for example 5 followed by M+ of -5. Zero means
+				// empty memory, so the label is cleared as MC does.
 				this.Memory += inputnumber;
 
-				this.LabelMemory.Text = "M\r\nE\r\nM\r\nO\r\nR\r\nY";
+				this.LabelMemory.Text = this.Memory != 0 ? "M\r\nE\r\nM\r\nO\r\nR\r\nY" : "";
 			}
 			else
 			{

@@ -25,6 +25,13 @@ namespace VisualCalculator.Tests
         }
 
         [Fact]
+        public void EmptyTokensFromExtraSpacesAreSkipped()
+        {
+            Assert.Equal("3", Calculate("1  + 2 "));
+            Assert.Equal("0", Calculate(""));
+        }
+
+        [Fact]
         public void FunctionsRoundToTwoDecimalsAndTakeALeadingSign()
         {
             Assert.Equal("2.3", Calculate("Log10"));
@@ -37,6 +44,7 @@ namespace VisualCalculator.Tests
             Assert.Equal("-3", Calculate("-Sqrt9"));
             Assert.Equal("1.4142135623731", Calculate("Sqrt2"));
             Assert.Equal("3", Calculate("Abs-3"));
+            Assert.Equal("-3", Calculate("-Abs3"));
             Assert.Equal("-3.14159265358979", Calculate("-PI"));
         }
 

@@ -61,6 +61,15 @@ namespace VisualCalculator.Tests
             });
         }
 
+        /// <summary>Runs the body on the calling thread in the named culture, then restores the culture.</summary>
+        public static void InCulture(string Name, Action Body)
+        {
+            System.Globalization.CultureInfo Before = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(Name);
+            try { Body(); }
+            finally { Thread.CurrentThread.CurrentCulture = Before; }
+        }
+
         public readonly FormVisualCalculator Form;
 
         /// <summary>Starts the calculator; a restart keeps the saved settings, else they are reset.</summary>

@@ -62,6 +62,14 @@ namespace VisualCalculator.Tests
                 Assert.Equal("20", C.Box);
                 C.Key(Keys.OemMinus); C.Key(Keys.D6); C.Key(Keys.OemPipe); C.Key(Keys.D4); C.Key(Keys.Oemplus);
                 Assert.Equal("2", C.Box);
+
+                Calculator.InCulture("de-DE", () =>
+                {
+                    C.Click("ButtonC");
+                    C.Type("1.5+1");
+                    C.Click("ButtonEqual");
+                    Assert.Equal("2.5", C.Box);
+                });
             });
         }
 
@@ -80,6 +88,11 @@ namespace VisualCalculator.Tests
                 C.Click("ButtonC", "ButtonLog", "ButtonEqual");
                 Assert.Equal("Log", C.Box);
                 Assert.True(C.ErrorShown);
+
+                C.Click("ButtonC");
+                C.Type("1000000!");
+                Calculator.Modal(() => C.Click("ButtonEqual"), Box => Message = Calculator.MessageText(Box));
+                Assert.Equal("Infinity Number", Message);
             });
         }
 
@@ -179,6 +192,13 @@ namespace VisualCalculator.Tests
                 C.Click("ButtonC");
                 C.Menu("menuMemory_MR");
                 Assert.Equal("0", C.Box);
+
+                Calculator.InCulture("de-DE", () =>
+                {
+                    C.Type("1.5");
+                    C.Click("ButtonMS", "ButtonC", "ButtonMR");
+                    Assert.Equal("1.5", C.Box);
+                });
             });
         }
 
@@ -208,6 +228,16 @@ namespace VisualCalculator.Tests
                 Clipboard.SetText("7*6");
                 C.Menu("menuEdit_Paste");
                 Assert.Equal("7 * 6", C.Box);
+
+                C.Click("ButtonC");
+                Clipboard.SetText("-pi");
+                C.Menu("menuEdit_Paste");
+                Assert.Equal("-PI", C.Box);
+                C.Click("ButtonC");
+                Clipboard.SetText("-sin1");
+                C.Menu("menuEdit_Paste");
+                C.Click("ButtonEqual");
+                Assert.Equal("-0.84", C.Box);
             });
         }
 
