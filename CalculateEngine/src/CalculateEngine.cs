@@ -15,11 +15,11 @@ namespace VisualCalculator
         public static string Version()
         {
             string version = "";
-            foreach (System.Attribute attrib in Assembly.GetAssembly(typeof(CalculateEngine)).GetCustomAttributes(true))
+            foreach (Attribute attrib in Assembly.GetAssembly(typeof(CalculateEngine)).GetCustomAttributes(true))
             {
-                if (attrib is System.Reflection.AssemblyFileVersionAttribute)
+                if (attrib is AssemblyFileVersionAttribute)
                 {
-                    version = (attrib as System.Reflection.AssemblyFileVersionAttribute).Version;
+                    version = (attrib as AssemblyFileVersionAttribute).Version;
                     break;
                 }
             }
@@ -28,7 +28,7 @@ namespace VisualCalculator
         }
 
         [System.Diagnostics.Conditional("DEBUG")]
-        private void Debug___(string _d)
+        private void DebugMessage(string strDebug)
         {
         }
 
@@ -44,7 +44,7 @@ namespace VisualCalculator
         public string Calculate(string strMathematics)
         {
             char[] cTrim = { ' ' };
-            string[] strSperate = strMathematics.Split(cTrim, StringSplitOptions.RemoveEmptyEntries);
+            string[] strSeparate = strMathematics.Split(cTrim, StringSplitOptions.RemoveEmptyEntries);
 
             double dTotal, dCurrent;
             int nIsNegative;
@@ -57,12 +57,12 @@ namespace VisualCalculator
             MathOperator = MATHOPERATOR.Add;
             nIsNegative = 0;
 
-            for (int i = 0; i < strSperate.Length; i++)
+            for (int i = 0; i < strSeparate.Length; i++)
             {
 
                 isFunction = false;
                 isMath = false;
-                switch (strSperate[i])
+                switch (strSeparate[i])
                 {
                     case "+":
                         MathOperator = MATHOPERATOR.Add;
@@ -86,7 +86,7 @@ namespace VisualCalculator
                         break;
                 }
 
-                if (strSperate[i].Length > 1 && strSperate[i][0] == '-')
+                if (strSeparate[i].Length > 1 && strSeparate[i][0] == '-')
                 {
                     nIsNegative = 1;
                 }
@@ -98,17 +98,17 @@ namespace VisualCalculator
                 // Index 1 skips a leading '-' so "-L5" dispatches on 'L'; the "-" operator token
                 // itself has length 1, so it stays at index 0 and matches no case. Empty tokens,
                 // from adjacent or trailing spaces, were dropped by the split.
-                switch (strSperate[i][nIsNegative])
+                switch (strSeparate[i][nIsNegative])
                 {
                     case 'A':
-                        dCurrent = AbsFunction(strSperate[i].Substring(nIsNegative));
+                        dCurrent = AbsFunction(strSeparate[i].Substring(nIsNegative));
                         if (nIsNegative == 1)
                             dCurrent = -dCurrent;
                         isFunction = true;
 
                         break;
                     case 'L':
-                        dCurrent = LogFunction(strSperate[i].Substring(nIsNegative));
+                        dCurrent = LogFunction(strSeparate[i].Substring(nIsNegative));
                         if (nIsNegative == 1)
                             dCurrent = -dCurrent;
                         isFunction = true;
@@ -118,15 +118,15 @@ namespace VisualCalculator
                         // Second character picks the function: 'q' gives Sqrt, 'i' gives Sin. A
                         // bare "S" token throws here because index nIsNegative + 1 is past the
                         // end.
-                        if (strSperate[i][nIsNegative + 1] == 'q')
+                        if (strSeparate[i][nIsNegative + 1] == 'q')
                         {
-                            dCurrent = SqrtFunction(strSperate[i].Substring(nIsNegative));
+                            dCurrent = SqrtFunction(strSeparate[i].Substring(nIsNegative));
                             if (nIsNegative == 1)
                                 dCurrent = -dCurrent;
                         }
-                        if (strSperate[i][nIsNegative + 1] == 'i')
+                        if (strSeparate[i][nIsNegative + 1] == 'i')
                         {
-                            dCurrent = SinFunction(strSperate[i].Substring(nIsNegative));
+                            dCurrent = SinFunction(strSeparate[i].Substring(nIsNegative));
                             if (nIsNegative == 1)
                                 dCurrent = -dCurrent;
                         }
@@ -134,7 +134,7 @@ namespace VisualCalculator
 
                         break;
                     case 'E':
-                        dCurrent = ExpFunction(strSperate[i].Substring(nIsNegative));
+                        dCurrent = ExpFunction(strSeparate[i].Substring(nIsNegative));
                         if (nIsNegative == 1)
                             dCurrent = -dCurrent;
                         isFunction = true;
@@ -143,15 +143,15 @@ namespace VisualCalculator
                     case 'C':
                         // Third character separates "Cos" from "Cot", so tokens starting with 'C'
                         // need at least three characters after any sign.
-                        if (strSperate[i][nIsNegative + 2] == 's')
+                        if (strSeparate[i][nIsNegative + 2] == 's')
                         {
-                            dCurrent = CosFunction(strSperate[i].Substring(nIsNegative));
+                            dCurrent = CosFunction(strSeparate[i].Substring(nIsNegative));
                             if (nIsNegative == 1)
                                 dCurrent = -dCurrent;
                         }
-                        if (strSperate[i][nIsNegative + 2] == 't')
+                        if (strSeparate[i][nIsNegative + 2] == 't')
                         {
-                            dCurrent = CotFunction(strSperate[i].Substring(nIsNegative));
+                            dCurrent = CotFunction(strSeparate[i].Substring(nIsNegative));
                             if (nIsNegative == 1)
                                 dCurrent = -dCurrent;
                         }
@@ -159,14 +159,14 @@ namespace VisualCalculator
 
                         break;
                     case 'T':
-                        dCurrent = TanFuncton(strSperate[i].Substring(nIsNegative));
+                        dCurrent = TanFunction(strSeparate[i].Substring(nIsNegative));
                         if (nIsNegative == 1)
                             dCurrent = -dCurrent;
                         isFunction = true;
 
                         break;
                     case 'P':
-                        dCurrent = 3.1415926535897932384626433832795;
+                        dCurrent = Math.PI;
                         if (nIsNegative == 1)
                             dCurrent = -dCurrent;
                         isFunction = true;
@@ -184,24 +184,24 @@ namespace VisualCalculator
 
                 // Runs after the letter dispatch and overwrites dCurrent, so a token ending in '!'
                 // is always treated as a factorial of the text before it, e.g. "5!" gives 120.
-                if (strSperate[i][strSperate[i].Length - 1] == '!')
+                if (strSeparate[i][strSeparate[i].Length - 1] == '!')
                 {
-                    dCurrent = FactorialFunction(strSperate[i]);
+                    dCurrent = FactorialFunction(strSeparate[i]);
                     isFunction = true;
                 }
 
                 // Every '%' or '^' in the token recomputes dCurrent from the whole token, so these
                 // override any letter function value; "2^10" gives 1024.
-                for (int j = 0; j < strSperate[i].Length; j++)
+                for (int j = 0; j < strSeparate[i].Length; j++)
                 {
-                    if (strSperate[i][j] == '%')
+                    if (strSeparate[i][j] == '%')
                     {
-                        dCurrent = PercentFunction(strSperate[i]);
+                        dCurrent = PercentFunction(strSeparate[i]);
                         isFunction = true;
                     }
-                    if (strSperate[i][j] == '^')
+                    if (strSeparate[i][j] == '^')
                     {
-                        dCurrent = PowFunction(strSperate[i]);
+                        dCurrent = PowFunction(strSeparate[i]);
                         isFunction = true;
                     }
                 }
@@ -210,7 +210,7 @@ namespace VisualCalculator
 
                 if (!isFunction && !isMath)
                 {
-                    dCurrent = Convert.ToDouble(strSperate[i], CultureInfo.InvariantCulture);
+                    dCurrent = Convert.ToDouble(strSeparate[i], CultureInfo.InvariantCulture);
                 }
 
                 // Operators only record the pending operation; the value is applied to the running
@@ -253,20 +253,19 @@ namespace VisualCalculator
                 return "";
             }
 
-            string _str;
-            _str = dTotal.ToString(CultureInfo.InvariantCulture);
+            string strTotal = dTotal.ToString(CultureInfo.InvariantCulture);
             // A '+' in the string only appears in exponent notation such as "1E+20", so very large
             // results are reported as errors too and an empty string is returned.
-            for (byte i = 0; i < _str.Length; i++)
+            for (byte i = 0; i < strTotal.Length; i++)
             {
-                if (_str[i] == '+')
+                if (strTotal[i] == '+')
                 {
-                    OnError("Infinity Number\r\n" + _str);
+                    OnError("Infinity Number\r\n" + strTotal);
                     return "";
                 }
             }
 
-            return dTotal.ToString(CultureInfo.InvariantCulture);
+            return strTotal;
         }
 
 
@@ -309,7 +308,7 @@ namespace VisualCalculator
             return Convert.ToDouble(Math.Cos(Convert.ToDouble(strCos.Substring(3), CultureInfo.InvariantCulture)).ToString("F"));
         }
 
-        private double TanFuncton(string strTan)
+        private double TanFunction(string strTan)
         {
             return Convert.ToDouble(Math.Tan(Convert.ToDouble(strTan.Substring(3), CultureInfo.InvariantCulture)).ToString("F"));
         }

@@ -35,7 +35,7 @@ namespace VisualCalculator
 
 		//Debug only
 		[System.Diagnostics.Conditional("DEBUG")]
-		private void Debug___(String Debug)
+		private void DebugMessage(String strDebug)
 		{
 		}
 
@@ -1114,7 +1114,7 @@ namespace VisualCalculator
 			if(!Highlight)
 				HighlightCount = 0;
 
-			this.NumberBox.Select(this.NumberBox.TextLength - HighlightCount, (Int32)HighlightCount);
+			this.NumberBox.Select(this.NumberBox.TextLength - HighlightCount, HighlightCount);
 			this.NumberBox.ScrollToCaret();
 		}
 
