@@ -11,7 +11,7 @@ namespace VisualCalculator
         IContainer components;
         Label LabelError;
         Timer ErrorTimer;
-        IWin32Window O;
+        IWin32Window OwnerWindow;
         byte LeftTime;
 
         protected override void Dispose(bool disposing)
@@ -78,7 +78,7 @@ namespace VisualCalculator
             // Restart the countdown; the timer keeps ticking after Hide.
             LeftTime=0;
             // Set before base.Show: Load and Deactivate cast it, so owner must be a Form.
-            O=owner;
+            OwnerWindow=owner;
             LabelError.Text=strError;
             // Load runs only at the first Show, so the popup is placed beside the owner each time.
             FormError_Load(this, EventArgs.Empty);
@@ -100,8 +100,8 @@ namespace VisualCalculator
         private void FormError_Deactivate(object sender, EventArgs e)
         {
             Hide();
-            ((Form)O).Focus();
-            ((Form)O).Activate();
+            ((Form)OwnerWindow).Focus();
+            ((Form)OwnerWindow).Activate();
         }
         private void LabelError_MouseDown(object sender, MouseEventArgs e)
         {
@@ -109,10 +109,10 @@ namespace VisualCalculator
         }
         private void FormError_Load(object sender, EventArgs e)
         {
-            this.Left=((Form)O).Location.X+8;
+            this.Left=((Form)OwnerWindow).Location.X+8;
             // Puts the bottom edge 190 px plus caption height below the owner's top; at height
             // 122, Top = Y + 68 + caption.
-            this.Top=((Form)O).Location.Y+(187-this.Size.Height)+SystemInformation.CaptionHeight+3;
+            this.Top=((Form)OwnerWindow).Location.Y+(187-this.Size.Height)+SystemInformation.CaptionHeight+3;
             ErrorTimer.Start();
         }
 

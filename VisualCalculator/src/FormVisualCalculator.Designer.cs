@@ -678,7 +678,7 @@ namespace VisualCalculator
 			this.ButtonC.MouseMove += new System.Windows.Forms.MouseEventHandler( this.EditClearButtons_MouseMove );
 			this.ButtonC.Click += new System.EventHandler( this.ButtonC_Click );
 			this.ButtonC.MouseDown += new System.Windows.Forms.MouseEventHandler( this.EditClearButtons_MouseDown );
-			this.ButtonC.Enter += new System.EventHandler( this.Focused );
+			this.ButtonC.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonCE
 			//
@@ -696,7 +696,7 @@ namespace VisualCalculator
 			this.ButtonCE.MouseMove += new System.Windows.Forms.MouseEventHandler( this.EditClearButtons_MouseMove );
 			this.ButtonCE.Click += new System.EventHandler( this.ButtonCE_Click );
 			this.ButtonCE.MouseDown += new System.Windows.Forms.MouseEventHandler( this.EditClearButtons_MouseDown );
-			this.ButtonCE.Enter += new System.EventHandler( this.Focused );
+			this.ButtonCE.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonBackspace
 			//
@@ -713,7 +713,7 @@ namespace VisualCalculator
 			this.ButtonBackspace.MouseMove += new System.Windows.Forms.MouseEventHandler( this.EditClearButtons_MouseMove );
 			this.ButtonBackspace.Click += new System.EventHandler( this.ButtonBackspace_Click );
 			this.ButtonBackspace.MouseDown += new System.Windows.Forms.MouseEventHandler( this.EditClearButtons_MouseDown );
-			this.ButtonBackspace.Enter += new System.EventHandler( this.Focused );
+			this.ButtonBackspace.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button7
 			//
@@ -730,7 +730,7 @@ namespace VisualCalculator
 			this.Button7.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button7.Click += new System.EventHandler( this.Button7_Click );
 			this.Button7.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button7.Enter += new System.EventHandler( this.Focused );
+			this.Button7.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button8
 			//
@@ -747,7 +747,7 @@ namespace VisualCalculator
 			this.Button8.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button8.Click += new System.EventHandler( this.Button8_Click );
 			this.Button8.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button8.Enter += new System.EventHandler( this.Focused );
+			this.Button8.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button9
 			//
@@ -764,7 +764,7 @@ namespace VisualCalculator
 			this.Button9.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button9.Click += new System.EventHandler( this.Button9_Click );
 			this.Button9.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button9.Enter += new System.EventHandler( this.Focused );
+			this.Button9.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button4
 			//
@@ -781,7 +781,7 @@ namespace VisualCalculator
 			this.Button4.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button4.Click += new System.EventHandler( this.Button4_Click );
 			this.Button4.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button4.Enter += new System.EventHandler( this.Focused );
+			this.Button4.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button5
 			//
@@ -798,7 +798,7 @@ namespace VisualCalculator
 			this.Button5.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button5.Click += new System.EventHandler( this.Button5_Click );
 			this.Button5.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button5.Enter += new System.EventHandler( this.Focused );
+			this.Button5.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button6
 			//
@@ -815,7 +815,7 @@ namespace VisualCalculator
 			this.Button6.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button6.Click += new System.EventHandler( this.Button6_Click );
 			this.Button6.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button6.Enter += new System.EventHandler( this.Focused );
+			this.Button6.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button1
 			//
@@ -832,7 +832,7 @@ namespace VisualCalculator
 			this.Button1.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button1.Click += new System.EventHandler( this.Button1_Click );
 			this.Button1.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button1.Enter += new System.EventHandler( this.Focused );
+			this.Button1.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button2
 			//
@@ -849,7 +849,7 @@ namespace VisualCalculator
 			this.Button2.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button2.Click += new System.EventHandler( this.Button2_Click );
 			this.Button2.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button2.Enter += new System.EventHandler( this.Focused );
+			this.Button2.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button3
 			//
@@ -866,7 +866,7 @@ namespace VisualCalculator
 			this.Button3.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button3.Click += new System.EventHandler( this.Button3_Click );
 			this.Button3.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button3.Enter += new System.EventHandler( this.Focused );
+			this.Button3.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button0
 			//
@@ -883,7 +883,7 @@ namespace VisualCalculator
 			this.Button0.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button0.Click += new System.EventHandler( this.Button0_Click );
 			this.Button0.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button0.Enter += new System.EventHandler( this.Focused );
+			this.Button0.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// Button00
 			//
@@ -900,7 +900,7 @@ namespace VisualCalculator
 			this.Button00.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.Button00.Click += new System.EventHandler( this.Button00_Click );
 			this.Button00.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.Button00.Enter += new System.EventHandler( this.Focused );
+			this.Button00.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonPoint
 			//
@@ -918,7 +918,7 @@ namespace VisualCalculator
 			this.ButtonPoint.MouseMove += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseMove );
 			this.ButtonPoint.Click += new System.EventHandler( this.ButtonPoint_Click );
 			this.ButtonPoint.MouseDown += new System.Windows.Forms.MouseEventHandler( this.NumericButtons_MouseDown );
-			this.ButtonPoint.Enter += new System.EventHandler( this.Focused );
+			this.ButtonPoint.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonSign
 			//
@@ -936,7 +936,7 @@ namespace VisualCalculator
 			this.ButtonSign.MouseMove += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseMove );
 			this.ButtonSign.Click += new System.EventHandler( this.ButtonSign_Click );
 			this.ButtonSign.MouseDown += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseDown );
-			this.ButtonSign.Enter += new System.EventHandler( this.Focused );
+			this.ButtonSign.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonMod
 			//
@@ -954,7 +954,7 @@ namespace VisualCalculator
 			this.ButtonMod.MouseMove += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseMove );
 			this.ButtonMod.Click += new System.EventHandler( this.ButtonMod_Click );
 			this.ButtonMod.MouseDown += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseDown );
-			this.ButtonMod.Enter += new System.EventHandler( this.Focused );
+			this.ButtonMod.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonMultiply
 			//
@@ -972,7 +972,7 @@ namespace VisualCalculator
 			this.ButtonMultiply.MouseMove += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseMove );
 			this.ButtonMultiply.Click += new System.EventHandler( this.ButtonMultiply_Click );
 			this.ButtonMultiply.MouseDown += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseDown );
-			this.ButtonMultiply.Enter += new System.EventHandler( this.Focused );
+			this.ButtonMultiply.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonDivide
 			//
@@ -990,7 +990,7 @@ namespace VisualCalculator
 			this.ButtonDivide.MouseMove += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseMove );
 			this.ButtonDivide.Click += new System.EventHandler( this.ButtonDivide_Click );
 			this.ButtonDivide.MouseDown += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseDown );
-			this.ButtonDivide.Enter += new System.EventHandler( this.Focused );
+			this.ButtonDivide.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonAdd
 			//
@@ -1008,7 +1008,7 @@ namespace VisualCalculator
 			this.ButtonAdd.MouseMove += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseMove );
 			this.ButtonAdd.Click += new System.EventHandler( this.ButtonAdd_Click );
 			this.ButtonAdd.MouseDown += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseDown );
-			this.ButtonAdd.Enter += new System.EventHandler( this.Focused );
+			this.ButtonAdd.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonSubtract
 			//
@@ -1026,7 +1026,7 @@ namespace VisualCalculator
 			this.ButtonSubtract.MouseMove += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseMove );
 			this.ButtonSubtract.Click += new System.EventHandler( this.ButtonSubtract_Click );
 			this.ButtonSubtract.MouseDown += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseDown );
-			this.ButtonSubtract.Enter += new System.EventHandler( this.Focused );
+			this.ButtonSubtract.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonEqual
 			//
@@ -1044,7 +1044,7 @@ namespace VisualCalculator
 			this.ButtonEqual.MouseMove += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseMove );
 			this.ButtonEqual.Click += new System.EventHandler( this.ButtonEqual_Click );
 			this.ButtonEqual.MouseDown += new System.Windows.Forms.MouseEventHandler( this.StandardMathButtons_MouseDown );
-			this.ButtonEqual.Enter += new System.EventHandler( this.Focused );
+			this.ButtonEqual.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonLog
 			//
@@ -1062,7 +1062,7 @@ namespace VisualCalculator
 			this.ButtonLog.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseMove );
 			this.ButtonLog.Click += new System.EventHandler( this.ButtonLog_Click );
 			this.ButtonLog.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseDown );
-			this.ButtonLog.Enter += new System.EventHandler( this.Focused );
+			this.ButtonLog.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonPI
 			//
@@ -1080,7 +1080,7 @@ namespace VisualCalculator
 			this.ButtonPI.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseMove );
 			this.ButtonPI.Click += new System.EventHandler( this.ButtonPI_Click );
 			this.ButtonPI.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseDown );
-			this.ButtonPI.Enter += new System.EventHandler( this.Focused );
+			this.ButtonPI.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonPow
 			//
@@ -1098,7 +1098,7 @@ namespace VisualCalculator
 			this.ButtonPow.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseMove );
 			this.ButtonPow.Click += new System.EventHandler( this.ButtonPow_Click );
 			this.ButtonPow.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseDown );
-			this.ButtonPow.Enter += new System.EventHandler( this.Focused );
+			this.ButtonPow.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonPercent
 			//
@@ -1116,7 +1116,7 @@ namespace VisualCalculator
 			this.ButtonPercent.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseMove );
 			this.ButtonPercent.Click += new System.EventHandler( this.ButtonPercent_Click );
 			this.ButtonPercent.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseDown );
-			this.ButtonPercent.Enter += new System.EventHandler( this.Focused );
+			this.ButtonPercent.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonFactorial
 			//
@@ -1134,7 +1134,7 @@ namespace VisualCalculator
 			this.ButtonFactorial.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseMove );
 			this.ButtonFactorial.Click += new System.EventHandler( this.ButtonFactorial_Click );
 			this.ButtonFactorial.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseDown );
-			this.ButtonFactorial.Enter += new System.EventHandler( this.Focused );
+			this.ButtonFactorial.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonSQRT
 			//
@@ -1152,7 +1152,7 @@ namespace VisualCalculator
 			this.ButtonSQRT.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseMove );
 			this.ButtonSQRT.Click += new System.EventHandler( this.ButtonSQRT_Click );
 			this.ButtonSQRT.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseDown );
-			this.ButtonSQRT.Enter += new System.EventHandler( this.Focused );
+			this.ButtonSQRT.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonCos
 			//
@@ -1169,7 +1169,7 @@ namespace VisualCalculator
 			this.ButtonCos.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseMove );
 			this.ButtonCos.Click += new System.EventHandler( this.ButtonCos_Click );
 			this.ButtonCos.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseDown );
-			this.ButtonCos.Enter += new System.EventHandler( this.Focused );
+			this.ButtonCos.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonSin
 			//
@@ -1186,7 +1186,7 @@ namespace VisualCalculator
 			this.ButtonSin.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseMove );
 			this.ButtonSin.Click += new System.EventHandler( this.ButtonSin_Click );
 			this.ButtonSin.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseDown );
-			this.ButtonSin.Enter += new System.EventHandler( this.Focused );
+			this.ButtonSin.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonTan
 			//
@@ -1203,7 +1203,7 @@ namespace VisualCalculator
 			this.ButtonTan.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseMove );
 			this.ButtonTan.Click += new System.EventHandler( this.ButtonTan_Click );
 			this.ButtonTan.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseDown );
-			this.ButtonTan.Enter += new System.EventHandler( this.Focused );
+			this.ButtonTan.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonCot
 			//
@@ -1221,7 +1221,7 @@ namespace VisualCalculator
 			this.ButtonCot.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseMove );
 			this.ButtonCot.Click += new System.EventHandler( this.ButtonCot_Click );
 			this.ButtonCot.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseDown );
-			this.ButtonCot.Enter += new System.EventHandler( this.Focused );
+			this.ButtonCot.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonMR
 			//
@@ -1239,7 +1239,7 @@ namespace VisualCalculator
 			this.ButtonMR.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseMove );
 			this.ButtonMR.Click += new System.EventHandler( this.ButtonMR_Click );
 			this.ButtonMR.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseDown );
-			this.ButtonMR.Enter += new System.EventHandler( this.Focused );
+			this.ButtonMR.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonMC
 			//
@@ -1257,7 +1257,7 @@ namespace VisualCalculator
 			this.ButtonMC.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseMove );
 			this.ButtonMC.Click += new System.EventHandler( this.ButtonMC_Click );
 			this.ButtonMC.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseDown );
-			this.ButtonMC.Enter += new System.EventHandler( this.Focused );
+			this.ButtonMC.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonMS
 			//
@@ -1275,7 +1275,7 @@ namespace VisualCalculator
 			this.ButtonMS.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseMove );
 			this.ButtonMS.Click += new System.EventHandler( this.ButtonMS_Click );
 			this.ButtonMS.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseDown );
-			this.ButtonMS.Enter += new System.EventHandler( this.Focused );
+			this.ButtonMS.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonMadd
 			//
@@ -1293,7 +1293,7 @@ namespace VisualCalculator
 			this.ButtonMadd.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseMove );
 			this.ButtonMadd.Click += new System.EventHandler( this.ButtonMadd_Click );
 			this.ButtonMadd.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ProfessionalButtons_MouseDown );
-			this.ButtonMadd.Enter += new System.EventHandler( this.Focused );
+			this.ButtonMadd.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// LabelMemory
 			//
@@ -1321,7 +1321,7 @@ namespace VisualCalculator
 			this.ButtonAbs.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseMove );
 			this.ButtonAbs.Click += new System.EventHandler( this.ButtonAbs_Click );
 			this.ButtonAbs.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseDown );
-			this.ButtonAbs.Enter += new System.EventHandler( this.Focused );
+			this.ButtonAbs.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// ButtonExp
 			//
@@ -1339,7 +1339,7 @@ namespace VisualCalculator
 			this.ButtonExp.MouseMove += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseMove );
 			this.ButtonExp.Click += new System.EventHandler( this.ButtonExp_Click );
 			this.ButtonExp.MouseDown += new System.Windows.Forms.MouseEventHandler( this.ExtendedMathButtons_MouseDown );
-			this.ButtonExp.Enter += new System.EventHandler( this.Focused );
+			this.ButtonExp.Enter += new System.EventHandler( this.FocusNumberBox );
 			//
 			// MainToolTip
 			//
@@ -1394,7 +1394,7 @@ namespace VisualCalculator
 			this.HistoryListBox.Size = new System.Drawing.Size( 438, 116 );
 			this.HistoryListBox.TabIndex = 6;
 			this.HistoryListBox.TabStop = false;
-			this.HistoryListBox.SelectedIndexChanged += new System.EventHandler( this.Focused );
+			this.HistoryListBox.SelectedIndexChanged += new System.EventHandler( this.FocusNumberBox );
 			this.HistoryListBox.DoubleClick += new System.EventHandler( this.HistoryListBox_DoubleClick );
 			//
 			// FormVisualCalculator

@@ -112,7 +112,7 @@ namespace VisualCalculator
 		/// goes back to NumberBox. The form's KeyDown handler acts only while NumberBox is the
 		/// active control.
 		/// </summary>
-		private void Focused( Object sender, EventArgs e )
+		private void FocusNumberBox( Object sender, EventArgs e )
 		{
 			this.NumberBox.Focus();
 		}
@@ -973,7 +973,7 @@ namespace VisualCalculator
 				if ( !this.NEngine.MathematicParsing( this.NumberTextBox.Text ) )
 				{
 					this.NumberTextBox.Clear();
-					this.Focused( null , null );
+					this.FocusNumberBox( null , null );
 					this.NEngine.MoveCursor( 0 , Settings.Default.Highlight );
 				}
 				else
@@ -1566,7 +1566,7 @@ namespace VisualCalculator
 					this.HistoryListBox.Items.Add( this.NumberBox.Text );
 
 					// Selecting the new entry scrolls it into view. SelectedIndexChanged also
-					// calls Focused, which returns focus to NumberBox.
+					// calls FocusNumberBox, which returns focus to NumberBox.
 					this.HistoryListBox.SelectedIndex = this.HistoryListBox.Items.Count - 1;
 				}
 
