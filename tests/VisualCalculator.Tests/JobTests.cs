@@ -8,7 +8,7 @@ using Xunit;
 
 namespace VisualCalculator.Tests
 {
-    /// <summary>One test for each job in shared/JOBS.md, driven through the real window.</summary>
+    /// <summary>One test for each job the program offers, driven through the real window.</summary>
     public class JobTests
     {
         [Fact]
