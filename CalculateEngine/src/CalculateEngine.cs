@@ -242,12 +242,7 @@ namespace VisualCalculator
             }
 
             // Zero divided by zero gives NaN, which is refused like an infinite result.
-            if (double.IsPositiveInfinity(dTotal) || double.IsNaN(dTotal))
-            {
-                OnError("Infinity Number");
-                return "";
-            }
-            if (double.IsNegativeInfinity(dTotal))
+            if (double.IsInfinity(dTotal) || double.IsNaN(dTotal))
             {
                 OnError("Infinity Number");
                 return "";
